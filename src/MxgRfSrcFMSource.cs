@@ -1,0 +1,12 @@
+namespace Agilent.Vallavo.MeasurementDrivers.Interfaces
+{
+    /// <summary>
+    /// The default value is INT, since INT is 0; ERROR is -1.
+    /// </summary>
+    public enum MxgRfSrcFMSource
+    {
+        ERROR = -1,
+        INT = 0,
+        EXT = 1
+    }
+}

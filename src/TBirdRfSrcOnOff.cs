@@ -1,0 +1,12 @@
+namespace Agilent.Vallavo.MeasurementDrivers.Interfaces
+{
+    /// <summary>
+    /// Member order differs, but explicit values still give ON 1 and OFF 0.
+    /// </summary>
+    public enum TBirdRfSrcOnOff
+    {
+        ON = 1,
+        OFF = 0,
+        ERROR = -1
+    }
+}
