@@ -31,15 +31,18 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.Example
         static int Main(string[] args)
         {
             string[] names = Enum.GetNames(typeof(ModInputWaveFormType));
-            if (Array.IndexOf(names, args[0]) < 0)
+            double frequency_kHz = 0, amplitude_Vpp = 0;
+            if (args.Length < 3 || Array.IndexOf(names, args[0]) < 0
+                || !double.TryParse(args[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out frequency_kHz)
+                || !double.TryParse(args[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out amplitude_Vpp))
             {
                 Console.WriteLine(string.Join(" ", names));
                 return 1;
             }
             IModInputStimulus stimulus = new FunctionGenerator();
             stimulus.WaveformType = (ModInputWaveFormType)Enum.Parse(typeof(ModInputWaveFormType), args[0]);
-            stimulus.WaveformFrequency_kHz = double.Parse(args[1], CultureInfo.InvariantCulture);
-            stimulus.WaveformAmplitude_Vpp = double.Parse(args[2], CultureInfo.InvariantCulture);
+            stimulus.WaveformFrequency_kHz = frequency_kHz;
+            stimulus.WaveformAmplitude_Vpp = amplitude_Vpp;
             return 0;
         }
     }

@@ -60,6 +60,16 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.Tests
             Assert.Equal(new[] { "SINusoid", "TRIangle", "SQUare", "RAMP" }, Enum.GetNames(waveform));
         }
 
+        [Fact]
+        public void ExampleReturnsOneForMissingOrNonNumericArguments()
+        {
+            MethodInfo main = Assembly.Load("Example").GetType("Agilent.Vallavo.MeasurementDrivers.Interfaces.Example.Program")
+                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+
+            Assert.Equal(1, main.Invoke(null, new object[] { new string[0] }));
+            Assert.Equal(1, main.Invoke(null, new object[] { new[] { "TRIangle", "ten", "2" } }));
+        }
+
         [Theory]
         [InlineData(VernierLevelEnum.LOW_MINUS_5, 4)]
         [InlineData(VernierLevelEnum.LOW_MINUS_10, 5)]
