@@ -31,7 +31,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.Example
         static int Main(string[] args)
         {
             string[] names = Enum.GetNames(typeof(ModInputWaveFormType));
-            double frequency_kHz = 0, amplitude_Vpp = 0;
+            double frequency_kHz, amplitude_Vpp;
             if (args.Length < 3 || Array.IndexOf(names, args[0]) < 0
                 || !double.TryParse(args[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out frequency_kHz)
                 || !double.TryParse(args[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out amplitude_Vpp))
