@@ -446,7 +446,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces
         bool DMLoadDualArbFile(string filename);
 
         /// <summary>
-        /// Unlike the DM file methods around it, this has no summary. It returns a bool, so callers
+        /// It returns a bool, so callers
         /// should check the result rather than expect an exception.
         /// </summary>
         bool DownloadFile(string sourcePathFilename, string destFilename);

@@ -16,7 +16,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.TBirdAdjustment
     }
 
     /// <summary>
-    /// This class, unlike its siblings, is neither abstract nor documented, so it can be
+    /// This class, unlike its siblings, is not abstract, so it can be
     /// instantiated. It holds only string constants that are passed as the modeType argument of the
     /// DM methods.
     /// </summary>
